@@ -209,13 +209,13 @@ namespace Quick_start_Manager
         }
 
         /// <summary>
-        /// Every action restarts this timer at 5000 ms, and the tick only resets the label, so the
-        /// timer keeps firing every 5 s after the first start; the repeat is harmless because it
-        /// rewrites the same text.
+        /// Every action restarts this timer at 5000 ms; the tick resets the label once and stops the
+        /// timer, so a later message such as a drive arrival stays until the next action.
         /// </summary>
         private void WaitTimer_Tick(object sender, EventArgs e)
         {
             toolStripStatusLabel2.Text = "就绪";
+            WaitTimer.Stop();
         }
         private void ScreenclipBtn_Click(object sender, EventArgs e)
         {
