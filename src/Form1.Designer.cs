@@ -14,6 +14,7 @@ namespace Quick_start_Manager
         private System.Windows.Forms.Button OpenExplorerBtn;
         private System.Windows.Forms.Button OpenEasiNoteBtn;
         private System.Windows.Forms.Button SettingsBtn;
+        private System.Windows.Forms.NotifyIcon notifyIcon1;
 
         protected override void Dispose(bool disposing)
         {
@@ -38,6 +39,7 @@ namespace Quick_start_Manager
             this.SettingsBtn = new System.Windows.Forms.Button();
             this.OpenEasiNoteBtn = new System.Windows.Forms.Button();
             this.OpenExplorerBtn = new System.Windows.Forms.Button();
+            this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
             this.InformationstatusStrip.SuspendLayout();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
@@ -144,6 +146,12 @@ namespace Quick_start_Manager
             this.OpenExplorerBtn.Text = "此电脑";
             this.OpenExplorerBtn.UseVisualStyleBackColor = true;
             this.OpenExplorerBtn.Click += new System.EventHandler(this.OpenExplorerbtn_Click);
+            // 
+            // notifyIcon1
+            // 
+            this.notifyIcon1.Text = "快速访问";
+            this.notifyIcon1.Visible = true;
+            this.notifyIcon1.BalloonTipClicked += new System.EventHandler(this.notifyIcon1_BalloonTipClicked);
             // 
             // Form1
             // 
