@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -35,6 +36,13 @@ namespace Quick_start_Manager.Tests
 
         public static string Status(Form form) =>
             Find<StatusStrip>(form, "InformationstatusStrip").Items["toolStripStatusLabel2"].Text;
+
+        /// <summary>Where Form1_Load puts the panel: 328 in from the right, 185 up from the bottom of the working area.</summary>
+        public static Point Idle()
+        {
+            var area = Screen.PrimaryScreen.WorkingArea.Size;
+            return new Point(area.Width - 328, area.Height - 185);
+        }
 
         public static void Pump(int milliseconds)
         {

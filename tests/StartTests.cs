@@ -1,4 +1,3 @@
-using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
 
@@ -15,8 +14,7 @@ namespace Quick_start_Manager.Tests
                 var usb = Panel.Find<Button>(form, "OpenFileBtn");
                 Assert.Equal("可移动磁盘 未接入", usb.Text);
                 Assert.False(usb.Enabled);
-                var area = Screen.PrimaryScreen.WorkingArea.Size;
-                Assert.Equal(new Point(area.Width - 328, area.Height - 185), form.Location);
+                Assert.Equal(Panel.Idle(), form.Location);
             }
         }
     }

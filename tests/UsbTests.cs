@@ -21,12 +21,6 @@ namespace Quick_start_Manager.Tests
 
     public class UsbTests
     {
-        static Point Idle()
-        {
-            var area = Screen.PrimaryScreen.WorkingArea.Size;
-            return new Point(area.Width - 328, area.Height - 185);
-        }
-
         [Fact]
         public void RemovalWithNoDriveLeftDisablesButtonAndPutsPanelBack()
         {
@@ -39,7 +33,7 @@ namespace Quick_start_Manager.Tests
                 Assert.False(usb.Enabled);
                 Assert.Equal("可移动磁盘 未接入", usb.Text);
                 Assert.Equal("可移动磁盘 未接入", Panel.Status(form));
-                Assert.Equal(Idle(), form.Location);
+                Assert.Equal(Panel.Idle(), form.Location);
             }
         }
 
@@ -55,7 +49,7 @@ namespace Quick_start_Manager.Tests
                 Assert.False(usb.Enabled);
                 Assert.Equal("可移动磁盘 未接入", usb.Text);
                 Assert.Equal("就绪", Panel.Status(form));
-                Assert.Equal(Idle(), form.Location);
+                Assert.Equal(Panel.Idle(), form.Location);
             }
         }
 
