@@ -114,6 +114,8 @@ namespace Quick_start_Manager
                                     toolStripStatusLabel2.Text = "可移动磁盘 " + USBFlashDiskPath + " 已接入";
                                     OpenFileBtn.Text = "可移动磁盘 " + USBFlashDiskPath;
                                     OpenFileBtn.Enabled = true;
+                                    // An earlier action's pending reset would overwrite the notice.
+                                    WaitTimer.Stop();
                                     // Plugging in a drive lifts the panel higher than the idle
                                     // position (370 rather than 185 above the bottom of the
                                     // working area), presumably to draw attention. The left edge
@@ -184,8 +186,9 @@ namespace Quick_start_Manager
             // leaves the button disabled until another arrival event.
             Process.Start("explorer.exe", USBFlashDiskPath);
             // A throwaway TopMost owner keeps the eject reminder above the explorer window just
-            // opened.
-            MessageBox.Show(new Form { TopMost = true }, "请将文件复制至此电脑后弹出 可移动磁盘 " + USBFlashDiskPath + "，以免黑板撞坏接口。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            // opened; it is disposed once the box is closed.
+            using (var owner = new Form { TopMost = true })
+                MessageBox.Show(owner, "请将文件复制至此电脑后弹出 可移动磁盘 " + USBFlashDiskPath + "，以免黑板撞坏接口。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             toolStripStatusLabel2.Text = "正在打开 可移动磁盘 " + USBFlashDiskPath;
             WaitTimer.Interval = 5000;
             WaitTimer.Start();
