@@ -110,7 +110,7 @@ namespace Quick_start_Manager
                             {
                                 if (drive.DriveType == DriveType.Removable)
                                 {
-                                    USBFlashDiskPath = drive.Name.ToString();
+                                    USBFlashDiskPath = drive.Name;
                                     toolStripStatusLabel2.Text = "可移动磁盘 " + USBFlashDiskPath + " 已接入";
                                     OpenFileBtn.Text = "可移动磁盘 " + USBFlashDiskPath;
                                     OpenFileBtn.Enabled = true;
@@ -143,7 +143,7 @@ namespace Quick_start_Manager
                             {
                                 if (drive.DriveType == DriveType.Removable)
                                 {
-                                    USBFlashDiskPath = drive.Name.ToString();
+                                    USBFlashDiskPath = drive.Name;
                                     toolStripStatusLabel2.Text = "可移动磁盘 " + USBFlashDiskPath + " 已接入";
                                     OpenFileBtn.Text = "可移动磁盘 " + USBFlashDiskPath;
                                     WaitTimer.Interval = 5000;
